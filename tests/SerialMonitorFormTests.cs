@@ -150,10 +150,9 @@ public class SerialMonitorFormTests : IClassFixture<Device>
         {
             window.Connect();
             Assert.True(Window.Pump(() => window.Get<Label>("metroLabel14").Text != "-"));
-            // Clear is disabled while connected, and disconnecting resets the values itself: its
-            // handler is run here as the button would run it, on the values of a reading.
-            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(window.Get<Button>("metroButton12"), new object[] { EventArgs.Empty });
+            // Clear is disabled while connected, and disconnecting resets the values itself: it is
+            // clicked here anyway, on the values of a reading.
+            window.Click("metroButton12", evenDisabled: true);
             Assert.All(new[] { "metroLabel14", "metroLabel17", "metroLabel19", "metroLabel20", "metroLabel21" },
                 name => Assert.Equal("-", window.Get<Label>(name).Text));
         }

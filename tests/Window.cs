@@ -64,11 +64,11 @@ public sealed class Window : IDisposable
         return (T)typeof(SerialMonitorForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
     }
 
-    /// <summary>Clicks a control as a user does: a disabled Button ignores it.</summary>
-    public void Click(string control)
+    /// <summary>Clicks a control as a user does: a disabled Button ignores it, unless told otherwise.</summary>
+    public void Click(string control, bool evenDisabled = false)
     {
         var target = Get<Control>(control);
-        if (target is Button button)
+        if (target is Button button && !evenDisabled)
             button.PerformClick();
         else
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { EventArgs.Empty });
