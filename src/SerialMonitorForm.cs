@@ -192,6 +192,8 @@ public sealed class SerialMonitorForm : Form
             string Text = metroComboBox1.GetItemText(metroComboBox1.SelectedItem);
             // The device must use 9600 baud, 8 data bits, no parity and one stop bit.
             sport = new SerialPort(Text, 9600, Parity.None, 8, StopBits.One);
+            // A read gives up after 2 s, so that a silent device cannot freeze the window.
+            sport.ReadTimeout = 2000;
             sport.Open();
             ButtenStatus();
             metroButton5.Text = "Disconnect";
@@ -275,17 +277,25 @@ public sealed class SerialMonitorForm : Form
     private void readvalue(object sender, EventArgs e) 
     {
         metroTimer4.Interval = 20000;
-        // Waits on the UI thread for a whole newline-terminated line from the device.
-        string data = sport.ReadLine().ToString();
-        // Expects at least five comma-separated fields: current, capacity, calories, percentage,
-        // then a fifth shown as is. Fewer fields throw.
-        string[] message = data.Split(',');
-        int j = (int)Math.Round(Convert.ToDecimal(message[1]), 0);
-        metroLabel14.Text = message[0] + " Amp/hr";
-        metroLabel17.Text = message[1] + " mAh";
-        metroLabel19.Text = message[2] + " Cal/hr";
-        metroLabel20.Text = message[3] + "";
-        metroLabel21.Text = message[4];
+        try
+        {
+            // Waits on the UI thread for a whole newline-terminated line from the device.
+            string data = sport.ReadLine().ToString();
+            // Expects at least five comma-separated fields: current, capacity, calories, percentage,
+            // then a fifth shown as is.
+            string[] message = data.Split(',');
+            int j = (int)Math.Round(Convert.ToDecimal(message[1]), 0);
+            metroLabel14.Text = message[0] + " Amp/hr";
+            metroLabel17.Text = message[1] + " mAh";
+            metroLabel19.Text = message[2] + " Cal/hr";
+            metroLabel20.Text = message[3] + "";
+            metroLabel21.Text = message[4];
+        }
+        catch (Exception ex) when (ex is TimeoutException || ex is FormatException || ex is IndexOutOfRangeException)
+        {
+            // No whole line in time, a non-numeric capacity or too few fields: the values shown
+            // stay until the next tick.
+        }
     }
     private void SerialUp_Click(object sender, EventArgs e)
     {
@@ -337,8 +347,9 @@ public sealed class SerialMonitorForm : Form
     private void serialcheck_Tick(object sender, EventArgs e)
     {
         // The first check fires 5 s after metroButton10 (designer value). The tick stops the
-        // timer, so each click gives one check, and later clicks wait 10 s.
+        // timer before its message boxes, so each click gives one check, and later clicks wait 10 s.
         metroTimer2.Interval = 10000;
+        metroTimer2.Stop();
         if (metroComboBox1.Text == string.Empty)
         {
             RemoveCom();
@@ -361,7 +372,7 @@ public sealed class SerialMonitorForm : Form
         }
         // Uses the status label text as the connection state. It must match the exact string
         // OpenCom sets.
-        if (metroLabel36.Text == "สถานะการเชื่อมต่อ")
+        if (metroLabel36.Text != "สถานะการเชื่อมต่อ")
         {
             MessageBox.Show("กดคอนเน็ด", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
@@ -369,7 +380,6 @@ public sealed class SerialMonitorForm : Form
         {
             MessageBox.Show("การต่อเชือกมปกติดี","Warning",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
         }
-        metroTimer2.Stop();
     }
 
     private void metroButton10_Click(object sender, EventArgs e)
@@ -446,8 +456,17 @@ public sealed class SerialMonitorForm : Form
                 string file = "log.txt";
 
                 // Reads a fresh line from the port instead of reusing the shown values, and waits
-                // until the device sends one. Only the first four fields are logged.
-                string data = sport.ReadLine().ToString();
+                // for the port's read timeout at most. Only the first four fields are logged.
+                string data;
+                try
+                {
+                    data = sport.ReadLine().ToString();
+                }
+                catch (TimeoutException)
+                {
+                    // The device sent no whole line: nothing is saved.
+                    return;
+                }
                 string[] message = data.Split(',');
 
                 // The file is named MM-dd-yyyy_log.txt, so there is one file per day.
@@ -455,11 +474,11 @@ public sealed class SerialMonitorForm : Form
 
                 string Path = System.IO.Path.Combine(@"C:\ACircadesV1.3\Log", folder);
 
-                // This constructor overwrites the file, so the daily file holds only the latest
-                // save. It has already created the file, so the check below passes.
-                using (StreamWriter writer = new StreamWriter(Path))
+                // Appends to the daily file, so it keeps every save of the day. The writer has
+                // already created the file, and a line of fewer than four fields writes nothing.
+                using (StreamWriter writer = new StreamWriter(Path, true))
                 {
-                    if (File.Exists(Path))
+                    if (File.Exists(Path) && message.Length > 3)
                     {
 
                         writer.WriteLine("**************************************************");
@@ -513,6 +532,10 @@ public sealed class SerialMonitorForm : Form
         if (disposing && (components != null))
         {
             components.Dispose();
+        }
+        if (disposing && (sport != null))
+        {
+            sport.Dispose();
         }
         base.Dispose(disposing);
     }

@@ -131,6 +131,24 @@ public class SerialMonitorFormTests : IClassFixture<Device>
     }
 
     [Fact]
+    public void LiveReadingSkipsAGarbledLineAndACutOneWithoutFreezing()
+    {
+        using (var wire = new Wire("/dev/ttyUSB5"))
+        using (var window = new Window())
+        {
+            wire.Send("x,y,z,w,v\n1.5,2");
+            window.Connect(wire.Port);
+            Assert.True(Window.Pump(() => window.Get<Timer>("metroTimer4").Interval == 20000, 5));
+            // The next tick waits for the cut line's end until the port's read timeout, and no longer.
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            window.Get<Timer>("metroTimer4").Interval = 100;
+            Window.Pump(() => false, 1);
+            Assert.InRange(clock.Elapsed.TotalSeconds, 1, 5);
+            Assert.Equal("-", window.Get<Label>("metroLabel14").Text);
+        }
+    }
+
+    [Fact]
     public void CommandButtonsSendTheirLettersToTheDevice()
     {
         using (var window = new Window())
@@ -175,30 +193,45 @@ public class SerialMonitorFormTests : IClassFixture<Device>
             Assert.Contains(plugged, box.Items.Cast<string>());
             Assert.Equal(box.Items[0], box.SelectedItem);
             Assert.All(window.Messages.Take(box.Items.Count), text => Assert.Equal("พบช่องต่อเชือม" + box.Items[0] + ",กดคอนเน็ด เพื่อต่อเชือม", text));
-            Assert.Equal("การต่อเชือกมปกติดี", window.Messages.Last());
+            Assert.Equal("กดคอนเน็ด", window.Messages.Last());
         }
     }
 
     [Fact]
-    public void SaveLogCreatesTheFolderThenWritesTheDaysFile()
+    public void SaveLogCreatesTheFolderThenAddsToTheDaysFile()
     {
         string before = Environment.CurrentDirectory, work = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         Directory.CreateDirectory(work);
         Environment.CurrentDirectory = work;
         try
         {
+            string file = Path.Combine(@"C:\ACircadesV1.3\Log", DateTime.Now.ToString("MM-dd-yyyy") + "_log.txt");
+            using (var wire = new Wire("/dev/ttyUSB5"))
             using (var window = new Window())
             {
                 window.Connect();
                 window.Click("metroButton9");
                 Assert.True(Directory.Exists(@"C:\ACircadesV1.3\Log"));
                 window.Click("metroButton9");
-                string log = File.ReadAllText(Path.Combine(@"C:\ACircadesV1.3\Log", DateTime.Now.ToString("MM-dd-yyyy") + "_log.txt"));
+                window.Click("metroButton9");
+                string log = File.ReadAllText(file);
+                Assert.Equal(2, log.Split('\n').Count(line => line.Contains("The Log Work History")));
                 Assert.Matches(@"Amp/h: +\d+\.\d\d Amp/hr", log);
                 Assert.Matches(@"mAh : +\d+\.\d\d mAh", log);
                 Assert.Matches(@"Cal/h: +\d+\.\d\d Cal/hr", log);
                 Assert.Matches(@"Percentage: +\d+\.\d", log);
                 Assert.Equal("บันทึกสำเร็จ", window.Get<Label>("metroLabel34").Text);
+
+                // A line of two fields, then silence: nothing is saved.
+                window.Click("metroButton5");
+                wire.Send("1.5,2.5,3.5,4.5,00:00:01\n1.5,2\n");
+                window.Connect(wire.Port);
+                Assert.True(Window.Pump(() => window.Get<Label>("metroLabel14").Text == "1.5 Amp/hr"));
+                window.Click("metroButton9");
+                Assert.Equal(NotSending, window.Get<Label>("metroLabel34").Text);
+                window.Click("metroButton9");
+                Assert.Equal(NotSending, window.Get<Label>("metroLabel34").Text);
+                Assert.Equal(log, File.ReadAllText(file));
             }
         }
         finally

@@ -37,6 +37,32 @@ public sealed class Device : IDisposable
     }
 }
 
+/// <summary>A device on a pty linked at port that sends only what the test gives it; socat quits after 15 s without any.</summary>
+public sealed class Wire : IDisposable
+{
+    public readonly string Port;
+    readonly Process socat;
+
+    public Wire(string port)
+    {
+        Port = port;
+        socat = Process.Start(new ProcessStartInfo("socat", "-u -T 15 STDIN PTY,link=" + port + ",raw,echo=0") { UseShellExecute = false, RedirectStandardInput = true });
+        Window.Pump(() => File.Exists(port), 5);
+    }
+
+    public void Send(string text)
+    {
+        socat.StandardInput.Write(text);
+        socat.StandardInput.Flush();
+    }
+
+    public void Dispose()
+    {
+        if (!socat.HasExited) Process.Start("kill", socat.Id.ToString()).WaitForExit();
+        socat.WaitForExit();
+    }
+}
+
 /// <summary>The program's window, shown and driven through its own controls; every MessageBox it shows is closed and its text kept.</summary>
 public sealed class Window : IDisposable
 {
@@ -75,9 +101,9 @@ public sealed class Window : IDisposable
         Pump(() => false, 0.1);
     }
 
-    public void Connect()
+    public void Connect(string port = Device.Port)
     {
-        Get<ComboBox>("metroComboBox1").SelectedItem = Device.Port;
+        Get<ComboBox>("metroComboBox1").SelectedItem = port;
         Click("metroButton5");
     }
 
