@@ -89,10 +89,10 @@ public sealed class SerialMonitorForm : Form
     public SerialMonitorForm()
     {
         InitializeComponent();
-        // Command buttons stay disabled until a connection opens. ButtenStatus enables them, and
-        // buttenstatus, which differs only in case, disables them.
-        buttenstatus();
-        RemoveCom();
+        // Command buttons stay disabled until a connection opens: EnableButtons enables them, and
+        // DisableButtons disables them and resets the shown values.
+        DisableButtons();
+        ScanPorts();
 
         // GetPortNames returns an empty array when there are no ports, so the loop does not run
         // and nothing is selected.
@@ -129,7 +129,7 @@ public sealed class SerialMonitorForm : Form
 
 
 
-    private void Form1_Load(object sender, EventArgs e)
+    private void SerialMonitorForm_Load(object sender, EventArgs e)
     {
        
     }
@@ -175,7 +175,7 @@ public sealed class SerialMonitorForm : Form
         if (!cbstate) { OpenCom(); } else { CloseCom(); }
     }
 
-    private void RemoveCom()
+    private void ScanPorts()
     {
         portlist = SerialPort.GetPortNames();
     }
@@ -195,11 +195,11 @@ public sealed class SerialMonitorForm : Form
             // A read gives up after 2 s, so that a silent device cannot freeze the window.
             sport.ReadTimeout = 2000;
             sport.Open();
-            ButtenStatus();
+            EnableButtons();
             metroButton5.Text = "Disconnect";
             metroLabel36.ForeColor = Color.Green;
             metroLabel36.Text = "สถานะการเชื่อมต่อ";
-            // This must come after ButtenStatus, which re-enables metroButton12. Clear and check
+            // This must come after EnableButtons, which re-enables metroButton12. Clear and check
             // stay off while connected.
             metroButton12.Enabled = false;
             metroButton10.Enabled = false;
@@ -226,7 +226,7 @@ public sealed class SerialMonitorForm : Form
         cbstate = false;
         sport.Close();
 
-        buttenstatus();
+        DisableButtons();
 
         metroButton5.Text = "Connect";
         metroLabel36.ForeColor = Color.Red;
@@ -235,7 +235,7 @@ public sealed class SerialMonitorForm : Form
         metroButton10.Enabled = true;
     }
 
-    private void ButtenStatus()
+    private void EnableButtons()
     {
         metroButton11.Enabled = true;
         metroButton12.Enabled = true;
@@ -247,7 +247,7 @@ public sealed class SerialMonitorForm : Form
         
     }
 
-    private void buttenstatus() 
+    private void DisableButtons() 
     {
         metroButton11.Enabled = false;
         metroButton4.Enabled = false;
@@ -264,7 +264,7 @@ public sealed class SerialMonitorForm : Form
         metroLabel34.Text = "ไม่ได้ส่งข้อมูล";
     }
 
-    private void GetClearValue() 
+    private void ClearValues() 
     {
         metroButton11.Enabled = false;
         metroLabel14.Text = "-";
@@ -335,7 +335,7 @@ public sealed class SerialMonitorForm : Form
 
     private void metroButton12_Click(object sender, EventArgs e)
     {
-        GetClearValue();
+        ClearValues();
     }
 
     private void icontimer1_Tick(object sender, EventArgs e)
@@ -352,7 +352,7 @@ public sealed class SerialMonitorForm : Form
         metroTimer2.Stop();
         if (metroComboBox1.Text == string.Empty)
         {
-            RemoveCom();
+            ScanPorts();
             // The prompt is shown once for each port listed, always naming the first one.
             foreach (string port in portlist)
             {
@@ -388,10 +388,9 @@ public sealed class SerialMonitorForm : Form
     }
 
     /// <summary>
-    /// Wired to metroButton11 and sends "A". The other command buttons send C, D, E and F the same
-    /// way.
+    /// Sends "A". The other command buttons send C, D, E and F the same way.
     /// </summary>
-    private void metroButton1_Click_1(object sender, EventArgs e)
+    private void metroButton11_Click(object sender, EventArgs e)
     {
         if (cbstate)
         {
@@ -832,7 +831,7 @@ public sealed class SerialMonitorForm : Form
         this.metroButton11.TabIndex = 8;
         this.metroButton11.Text = StringTable.eq(1200929121);
         this.metroButton11.UseVisualStyleBackColor = true;
-        this.metroButton11.Click += new System.EventHandler(this.metroButton1_Click_1);
+        this.metroButton11.Click += new System.EventHandler(this.metroButton11_Click);
         // 
         // metroButton12
         // 
@@ -1370,7 +1369,7 @@ public sealed class SerialMonitorForm : Form
         this.MaximizeBox = false;
         this.Name = StringTable.eq(1200927937);
         this.Text = StringTable.eq(1200927957);
-        this.Load += new System.EventHandler(this.Form1_Load);
+        this.Load += new System.EventHandler(this.SerialMonitorForm_Load);
         this.metroPanel4.ResumeLayout(false);
         this.metroPanel4.PerformLayout();
         this.metroPanel6.ResumeLayout(false);
