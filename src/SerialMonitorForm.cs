@@ -18,7 +18,7 @@ public sealed class SerialMonitorForm : Form
     /// Connection flag. It is true from just before the port opens until CloseCom, and every
     /// command send checks it.
     /// </summary>
-    bool cbstate = false;
+    bool connected = false;
 
     private IContainer components = null;
     private MetroSuite.MetroButton metroButton1;
@@ -172,7 +172,7 @@ public sealed class SerialMonitorForm : Form
    
     private void metroButton5_Click(object sender, EventArgs e)
     {
-        if (!cbstate) { OpenCom(); } else { CloseCom(); }
+        if (!connected) { OpenCom(); } else { CloseCom(); }
     }
 
     private void ScanPorts()
@@ -188,10 +188,10 @@ public sealed class SerialMonitorForm : Form
 
             // Set before opening so that a failure in the constructor or in Open is undone in the
             // catch.
-            cbstate = true;
-            string Text = metroComboBox1.GetItemText(metroComboBox1.SelectedItem);
+            connected = true;
+            string portName = metroComboBox1.GetItemText(metroComboBox1.SelectedItem);
             // The device must use 9600 baud, 8 data bits, no parity and one stop bit.
-            sport = new SerialPort(Text, 9600, Parity.None, 8, StopBits.One);
+            sport = new SerialPort(portName, 9600, Parity.None, 8, StopBits.One);
             // A read gives up after 2 s, so that a silent device cannot freeze the window.
             sport.ReadTimeout = 2000;
             sport.Open();
@@ -209,7 +209,7 @@ public sealed class SerialMonitorForm : Form
         }
         catch (Exception)
         {
-            cbstate = false;
+            connected = false;
             MessageBox.Show("การต่อเชื้อมมีปัญหา !!"+" "+"เลือกพอตที่เหมาะสม", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Error);
             // An empty box text is what makes serialcheck_Tick rescan and refill the port list.
             metroComboBox1.Text = string.Empty;
@@ -223,7 +223,7 @@ public sealed class SerialMonitorForm : Form
         // Resetting to 100 ms makes the first reading after a reconnect come quickly.
         metroTimer4.Stop();
         metroTimer4.Interval = 100;
-        cbstate = false;
+        connected = false;
         sport.Close();
 
         DisableButtons();
@@ -392,7 +392,7 @@ public sealed class SerialMonitorForm : Form
     /// </summary>
     private void metroButton11_Click(object sender, EventArgs e)
     {
-        if (cbstate)
+        if (connected)
         {
             sport.Write("A");
         }
@@ -410,7 +410,7 @@ public sealed class SerialMonitorForm : Form
 
     private void metroButton4_Click(object sender, EventArgs e)
     {
-        if (cbstate)
+        if (connected)
         {
             sport.Write("C");
         }
@@ -418,7 +418,7 @@ public sealed class SerialMonitorForm : Form
 
     private void metroButton6_Click(object sender, EventArgs e)
     {
-        if (cbstate)
+        if (connected)
         {
             sport.Write("D");
         }
@@ -426,7 +426,7 @@ public sealed class SerialMonitorForm : Form
 
     private void metroButton14_Click(object sender, EventArgs e)
     {
-        if (cbstate)
+        if (connected)
         {
             sport.Write("E");
         }
@@ -434,7 +434,7 @@ public sealed class SerialMonitorForm : Form
 
     private void metroButton13_Click(object sender, EventArgs e)
     {
-        if (cbstate)
+        if (connected)
         {
             sport.Write("F");
         }
@@ -444,13 +444,13 @@ public sealed class SerialMonitorForm : Form
     {
         metroLabel34.ForeColor = Color.Red;
         metroLabel34.Text = "ไม่ได้ส่งข้อมูล";
-        string path = @"C:\ACircadesV1.3\Log";
-        string path1 = @"C:\ACircadesV1.3";
+        string logFolder = @"C:\ACircadesV1.3\Log";
+        string appFolder = @"C:\ACircadesV1.3";
         // When the folder is missing, this click only creates it and writes nothing. A second
         // click is needed to save.
-        if (Directory.Exists(path))
+        if (Directory.Exists(logFolder))
         {
-            if (cbstate == true)
+            if (connected == true)
             {
                 string file = "log.txt";
 
@@ -469,15 +469,15 @@ public sealed class SerialMonitorForm : Form
                 string[] message = data.Split(',');
 
                 // The file is named MM-dd-yyyy_log.txt, so there is one file per day.
-                string folder = @"" + string.Format(DateTime.Now.ToString("MM-dd-yyyy"), new object[] { }) + "_" + file;
+                string fileName = @"" + string.Format(DateTime.Now.ToString("MM-dd-yyyy"), new object[] { }) + "_" + file;
 
-                string Path = System.IO.Path.Combine(@"C:\ACircadesV1.3\Log", folder);
+                string logFile = Path.Combine(logFolder, fileName);
 
                 // Appends to the daily file, so it keeps every save of the day. The writer has
                 // already created the file, and a line of fewer than four fields writes nothing.
-                using (StreamWriter writer = new StreamWriter(Path, true))
+                using (StreamWriter writer = new StreamWriter(logFile, true))
                 {
-                    if (File.Exists(Path) && message.Length > 3)
+                    if (File.Exists(logFile) && message.Length > 3)
                     {
 
                         writer.WriteLine("**************************************************");
@@ -506,8 +506,8 @@ public sealed class SerialMonitorForm : Form
         }
         else
         {
-            System.IO.Directory.CreateDirectory(path);
-            System.IO.Directory.CreateDirectory(path1);
+            System.IO.Directory.CreateDirectory(logFolder);
+            System.IO.Directory.CreateDirectory(appFolder);
         }
     }
 

@@ -122,7 +122,7 @@ public sealed class Window : IDisposable
 
     public void Dispose()
     {
-        if (Get<bool>("cbstate")) Click("metroButton5");
+        if (Get<bool>("connected")) Click("metroButton5");
         closer.Dispose();
         Form.Dispose();
     }
