@@ -280,15 +280,16 @@ public sealed class SerialMonitorForm : Form
         try
         {
             // Waits on the UI thread for a whole newline-terminated line from the device.
-            string data = sport.ReadLine().ToString();
+            string data = sport.ReadLine();
             // Expects at least five comma-separated fields: current, capacity, calories, percentage,
             // then a fifth shown as is.
             string[] message = data.Split(',');
-            int j = (int)Math.Round(Convert.ToDecimal(message[1]), 0);
+            // Only checks that the capacity is a number: the line is skipped when it is not.
+            _ = (int)Math.Round(Convert.ToDecimal(message[1]), 0);
             metroLabel14.Text = message[0] + " Amp/hr";
             metroLabel17.Text = message[1] + " mAh";
             metroLabel19.Text = message[2] + " Cal/hr";
-            metroLabel20.Text = message[3] + "";
+            metroLabel20.Text = message[3];
             metroLabel21.Text = message[4];
         }
         catch (Exception ex) when (ex is TimeoutException || ex is FormatException || ex is IndexOutOfRangeException)
@@ -315,7 +316,7 @@ public sealed class SerialMonitorForm : Form
 
     private void Web_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-        System.Diagnostics.Process.Start("https://developer.example/profile");
+        Process.Start("https://developer.example/profile");
     }
 
     private void metroButton8_Click(object sender, EventArgs e)
@@ -361,7 +362,7 @@ public sealed class SerialMonitorForm : Form
                 if (portlist[0] != null)
                 {
                     metroComboBox1.SelectedItem = portlist[0];
-                    MessageBox.Show("พบช่องต่อเชือม"+""+portlist[0]+""+",กดคอนเน็ด เพื่อต่อเชือม","Warning",MessageBoxButtons.OK,MessageBoxIcon.Error);
+                    MessageBox.Show("พบช่องต่อเชือม"+portlist[0]+",กดคอนเน็ด เพื่อต่อเชือม","Warning",MessageBoxButtons.OK,MessageBoxIcon.Error);
                 }
 
             }
@@ -450,16 +451,14 @@ public sealed class SerialMonitorForm : Form
         // click is needed to save.
         if (Directory.Exists(logFolder))
         {
-            if (connected == true)
+            if (connected)
             {
-                string file = "log.txt";
-
                 // Reads a fresh line from the port instead of reusing the shown values, and waits
                 // for the port's read timeout at most. Only the first four fields are logged.
                 string data;
                 try
                 {
-                    data = sport.ReadLine().ToString();
+                    data = sport.ReadLine();
                 }
                 catch (TimeoutException)
                 {
@@ -469,7 +468,7 @@ public sealed class SerialMonitorForm : Form
                 string[] message = data.Split(',');
 
                 // The file is named MM-dd-yyyy_log.txt, so there is one file per day.
-                string fileName = @"" + string.Format(DateTime.Now.ToString("MM-dd-yyyy"), new object[] { }) + "_" + file;
+                string fileName = DateTime.Now.ToString("MM-dd-yyyy") + "_log.txt";
 
                 string logFile = Path.Combine(logFolder, fileName);
 
@@ -506,8 +505,8 @@ public sealed class SerialMonitorForm : Form
         }
         else
         {
-            System.IO.Directory.CreateDirectory(logFolder);
-            System.IO.Directory.CreateDirectory(appFolder);
+            Directory.CreateDirectory(logFolder);
+            Directory.CreateDirectory(appFolder);
         }
     }
 
@@ -523,7 +522,7 @@ public sealed class SerialMonitorForm : Form
 
     private void metroLink1_Click(object sender, EventArgs e)
     {
-        System.Diagnostics.Process.Start("IExplore.exe","ac circarde log");
+        Process.Start("IExplore.exe","ac circarde log");
     }
 
     protected override void Dispose(bool disposing)
